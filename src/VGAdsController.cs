@@ -23,7 +23,7 @@ public class VGAdsController : MonoBehaviour
         if (SceneManager.GetActiveScene().name.Equals(HOME_SCENE))
         {
 
-            more.interactable = vgLib.smartMoreApps.Count > 0 ? true : false;
+            more.interactable = vgLib.smartMoreApps.Count > 0;
 
             if (isFirstTime && vgLib.smartMoreApps.Count > 0)
             {
