@@ -38,5 +38,5 @@ namespace UnityEngine.UI
 }
 namespace VGLib
 {
-    public static class vgLib { public static List<string> smartMoreApps = new(); public static void HideBanner() { } }
+    public static class vgLib { public static List<string> smartMoreApps = new(); public static void HideBanner() => Console.WriteLine("HideBanner"); }
 }
